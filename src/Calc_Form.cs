@@ -231,6 +231,8 @@ public partial class Calc_Form : Form
         preview.Document = document;
         preview.ShowDialog();
         dialog.Document = document;
+        // The preview leaves its own print controller on the document; printing needs the standard one back.
+        document.PrintController = new StandardPrintController();
         if (dialog.ShowDialog() == DialogResult.OK) document.Print();
     }
 

@@ -1,9 +1,11 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -69,7 +71,7 @@ public class CalcFormTests
     }
 
     [Fact]
-    public void Laminar_flow_takes_64_over_Re_and_exceeded_limits_are_flagged()
+    public void Laminar_flow_takes_64_over_Re_and_what_fails_a_check_is_flagged()
     {
         using (var ui = new FormDriver())
         {
@@ -78,6 +80,7 @@ public class CalcFormTests
             Assert.Equal("246", ui.Text("Re{0}_TB", 2));
             Assert.Equal("Laminar flow (Re < 2100)", ui.Text("Verify_Re{0}_TB", 2));
             Assert.Equal("0.25974", ui.Text("fm_Laminar{0}_TB", 2));
+            Assert.Equal("NOT OK - fm differs from Colebrook by more than 1%", ui.Text("Verify_fm{0}_TB", 2));
             Assert.Equal("0.671", ui.Text("deltaPf{0}_TB", 2));
             Assert.Equal("NOT OK - V exceeds V_Limit", ui.Text("VerifyVelocity{0}_TB", 2));
             Assert.Equal("NOT OK - deltaPf exceeds PD_Limit", ui.Text("Verify_PD{0}_TB", 2));
@@ -239,20 +242,36 @@ public class PrintReportTests
         }
     }
 
+    private static int PrintedJobs()
+    {
+        var lpstat = Process.Start(new ProcessStartInfo("lpstat", "-W completed -o PDF") { RedirectStandardOutput = true, UseShellExecute = false });
+        string jobs = lpstat.StandardOutput.ReadToEnd();
+        lpstat.WaitForExit();
+        return jobs.Split('\n').Count(line => line.StartsWith("PDF-"));
+    }
+
     [Fact]
-    public void Print_Report_previews_each_page_then_offers_it_to_its_print_dialog()
+    public void Print_Report_previews_each_page_then_prints_it_on_the_chosen_printer()
     {
         using (var ui = new FormDriver())
         {
+            int printed = PrintedJobs();
             var shown = new List<PrintDocument>();
             FormDriver.Answering(dialog =>
             {
-                shown.Add(dialog is PrintPreviewDialog preview ? preview.Document
-                    : ((PrintDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Document);
-                dialog.Close();
+                if (dialog is PrintPreviewDialog preview)
+                {
+                    shown.Add(preview.Document);
+                    dialog.Close();
+                    return;
+                }
+                shown.Add(((PrintDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Document);
+                dialog.Controls.OfType<Button>().Single(button => button.Text == "OK").PerformClick();
             }, () => ui.Click("Print_Button"));
             PrintDocument page1 = ui.Get<PrintDocument>("printDocument1"), page2 = ui.Get<PrintDocument>("printDocument2");
             Assert.Equal(new[] { page1, page1, page2, page2 }, shown);
+            for (int wait = 0; wait < 60 && PrintedJobs() < printed + 2; wait++) Thread.Sleep(500);
+            Assert.Equal(printed + 2, PrintedJobs());
         }
     }
 }
