@@ -236,13 +236,16 @@ public partial class Calc_Form : Form
         if (dialog.ShowDialog() == DialogResult.OK) document.Print();
     }
 
-    private void printDocument1_PrintPage(object sender, PrintPageEventArgs e) { DrawReportPage(e.Graphics, e.MarginBounds, 1); }
-    private void printDocument2_PrintPage(object sender, PrintPageEventArgs e) { DrawReportPage(e.Graphics, e.MarginBounds, 3); }
+    private void printDocument1_PrintPage(object sender, PrintPageEventArgs e) { DrawReportPage(printDocument1, e, 1); }
+    private void printDocument2_PrintPage(object sender, PrintPageEventArgs e) { DrawReportPage(printDocument2, e, 3); }
 
     // One report page: the title, the header fields, then two lines with every box of their sheets.
-    private void DrawReportPage(Graphics g, Rectangle margins, int firstSheet)
+    private void DrawReportPage(PrintDocument document, PrintPageEventArgs e, int firstSheet)
     {
-        float x = margins.Left, y = margins.Top;
+        Graphics g = e.Graphics;
+        // Mono sets printed text (not previewed) 100/72 too large and too far out: scale it back.
+        if (Type.GetType("Mono.Runtime") != null && !document.PrintController.IsPreview) g.ScaleTransform(0.72F, 0.72F);
+        float x = e.MarginBounds.Left, y = e.MarginBounds.Top;
         using (var title = new Font("Microsoft Sans Serif", 14F, FontStyle.Bold))
         using (var heading = new Font("Microsoft Sans Serif", 10F, FontStyle.Bold))
         using (var font = new Font("Microsoft Sans Serif", 8.25F))
