@@ -3749,7 +3749,7 @@ public partial class Calc_Form : System.Windows.Forms.Form
             this.Name = "Calc_Form";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Line Sizing Calculator";
-            this.TransparencyKey = System.Drawing.Color.White;
+            this.TransparencyKey = System.Drawing.Color.Empty;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Calc_Form_Load);
             this.tabControl1.ResumeLayout(false);

@@ -33,6 +33,7 @@ public class CalcFormTests
                 ui.Get<TabControl>("tabControl1").TabPages.Cast<TabPage>().Select(tab => tab.Text.Trim()));
             Assert.Contains("Colebrook", ui.Text("richTextBox2"));
             Assert.Contains("warranty", ui.Text("richTextBox1"));
+            Assert.NotEqual(ui.Get<TextBox>("rho{0}_TB", 1).BackColor.ToArgb(), ui.Form.TransparencyKey.ToArgb());
         }
     }
 
