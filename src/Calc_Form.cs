@@ -71,7 +71,7 @@ public partial class Calc_Form : Form
     // What a .mwpf file holds, in its order; the epsilon boxes are fixed and stay out.
     private IEnumerable<Control> FileControls()
     {
-        return headerRows.Select(row => (Control)row.Box).Concat(
+        return headerRows.Select(row => row.Box).Concat(
             from sheet in Enumerable.Range(1, 4)
             from row in sheetRows
             where row.Box != Epsilon
